@@ -1,0 +1,172 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Text;
+
+namespace Lormebex.Printing
+{
+	public class Render : PrintDocument
+	{
+		public static readonly System.Drawing.Font DefaultFont = new System.Drawing.Font("Microsoft Sans Serif", 9f);
+		public static readonly System.Drawing.Font DefaultBoldFont = new System.Drawing.Font("Microsoft Sans Serif", 9f, FontStyle.Bold);
+		public static readonly System.Drawing.Font DefaultUnderlineFont = new System.Drawing.Font("Microsoft Sans Serif", 9f, FontStyle.Underline);
+
+		private enum Rodzaj { Tekst, NowaLinia, Margines, BezMarginesu }
+
+		private class Element
+		{
+			public Rodzaj Rodzaj;
+			public string Tekst;
+			public System.Drawing.Font Czcionka;
+			public float X, Y;
+		}
+
+		private ArrayList elementy = new ArrayList();
+
+		private System.Drawing.Font czcionka = DefaultFont;
+
+		private ArrayList strony;
+
+		private int strona;
+
+		private void Dodaj(Rodzaj rodzaj, string tekst)
+		{
+			Element e = new Element();
+			e.Rodzaj = rodzaj;
+			e.Tekst = tekst;
+			e.Czcionka = czcionka;
+			elementy.Add(e);
+		}
+
+		public void Write(string text)
+		{
+			string[] linie = text.Replace("\r\n", "\n").Split('\n');
+			for(int i = 0; i < linie.Length; i++)
+			{
+				if(i > 0)
+					NewLine();
+				Dodaj(Rodzaj.Tekst, linie[i]);
+			}
+		}
+
+		public void NewLine()
+		{
+			Dodaj(Rodzaj.NowaLinia, null);
+		}
+
+		public void Font(System.Drawing.Font font)
+		{
+			czcionka = font;
+		}
+
+		public void SetMargin()
+		{
+			Dodaj(Rodzaj.Margines, null);
+		}
+
+		public void ResetMargin()
+		{
+			Dodaj(Rodzaj.BezMarginesu, null);
+		}
+
+		public override string ToString()
+		{
+			StringBuilder sb = new StringBuilder();
+			foreach(Element e in elementy)
+			{
+				if(e.Rodzaj == Rodzaj.Tekst)
+					sb.Append(e.Tekst);
+				else if(e.Rodzaj == Rodzaj.NowaLinia)
+					sb.Append(Environment.NewLine);
+			}
+			return sb.ToString();
+		}
+
+		/// <summary>
+		/// Rozkłada tekst na strony: słowa w szerokości strony, linie po marginesie, nowa strona gdy brak miejsca
+		/// </summary>
+		internal ArrayList Rozloz(Graphics g, RectangleF obszar)
+		{
+			ArrayList wynik = new ArrayList();
+			ArrayList biezaca = new ArrayList();
+			wynik.Add(biezaca);
+			StringFormat format = StringFormat.GenericTypographic;
+			float x = obszar.Left, y = obszar.Top, margines = obszar.Left, wysokosc = 0;
+			string ostatni = " ";
+			foreach(Element e in elementy)
+			{
+				float spacja = g.MeasureString("a b", e.Czcionka, PointF.Empty, format).Width - g.MeasureString("ab", e.Czcionka, PointF.Empty, format).Width;
+				if(e.Rodzaj == Rodzaj.NowaLinia)
+				{
+					y += wysokosc > 0 ? wysokosc : DefaultFont.GetHeight(g);
+					x = margines;
+					wysokosc = 0;
+					ostatni = " ";
+				}
+				else if(e.Rodzaj == Rodzaj.Margines)
+				{
+					margines = x = ostatni.EndsWith(" ") ? x : x + spacja;
+				}
+				else if(e.Rodzaj == Rodzaj.BezMarginesu)
+				{
+					margines = obszar.Left;
+				}
+				else
+				{
+					string[] slowa = e.Tekst.Split(' ');
+					for(int i = 0; i < slowa.Length; i++)
+					{
+						if(i > 0)
+							x += spacja;
+						if(slowa[i].Length == 0)
+							continue;
+						float szerokosc = g.MeasureString(slowa[i], e.Czcionka, PointF.Empty, format).Width;
+						if(x + szerokosc > obszar.Right && x > margines)
+						{
+							y += Math.Max(wysokosc, e.Czcionka.GetHeight(g));
+							x = margines;
+							wysokosc = 0;
+						}
+						float h = e.Czcionka.GetHeight(g);
+						if(y + h > obszar.Bottom && biezaca.Count > 0)
+						{
+							biezaca = new ArrayList();
+							wynik.Add(biezaca);
+							y = obszar.Top;
+						}
+						Element slowo = new Element();
+						slowo.Tekst = slowa[i];
+						slowo.Czcionka = e.Czcionka;
+						slowo.X = x;
+						slowo.Y = y;
+						biezaca.Add(slowo);
+						x += szerokosc;
+						wysokosc = Math.Max(wysokosc, h);
+					}
+					if(e.Tekst.Length > 0)
+						ostatni = e.Tekst;
+				}
+			}
+			return wynik;
+		}
+
+		protected override void OnBeginPrint(PrintEventArgs e)
+		{
+			strony = null;
+			strona = 0;
+			base.OnBeginPrint(e);
+		}
+
+		protected override void OnPrintPage(PrintPageEventArgs e)
+		{
+			base.OnPrintPage(e);
+			if(strony == null)
+				strony = Rozloz(e.Graphics, e.MarginBounds);
+			foreach(Element slowo in (ArrayList)strony[strona])
+				e.Graphics.DrawString(slowo.Tekst, slowo.Czcionka, Brushes.Black, slowo.X, slowo.Y, StringFormat.GenericTypographic);
+			strona++;
+			e.HasMorePages = strona < strony.Count;
+		}
+	}
+}
