@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using Lormebex.Ciaza.Ciaza10;
 using Lormebex.Common;
@@ -81,7 +82,24 @@ namespace Lormebex
 		{
 			using(PrintPreviewDialog podglad = new PrintPreviewDialog())
 			{
-				podglad.Document = Raport();
+				Render render = Raport();
+				render.DocumentName = Text;
+				podglad.Document = render;
+				podglad.Size = new Size(800, 700);
+				// Podgląd wydruku w Mono nie drukuje sam: jego pierwszy przycisk ("Print") drukuje tu
+				foreach(Control c in podglad.Controls)
+				{
+					ToolBar pasek = c as ToolBar;
+					if(pasek != null)
+						pasek.ButtonClick += delegate(object s, ToolBarButtonClickEventArgs a)
+						{
+							if(pasek.Buttons.IndexOf(a.Button) == 0)
+							{
+								render.PrintController = new StandardPrintController();
+								render.Print();
+							}
+						};
+				}
 				podglad.ShowDialog(this);
 			}
 		}

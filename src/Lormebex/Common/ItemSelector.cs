@@ -6,11 +6,11 @@ namespace Lormebex.Common
 {
 	public class ItemSelector : UserControl
 	{
-		public Button LeftButton;
+		public Label LeftButton;
 		public Label ItemLabel;
-		public Button RightButton;
-		public Button PlusButton;
-		public Button MinusButton;
+		public Label RightButton;
+		public Label PlusButton;
+		public Label MinusButton;
 
 		private bool allowAddrRemove = true;
 		private int currentItem;
@@ -37,15 +37,17 @@ namespace Lormebex.Common
 
 		private void InitializeComponent()
 		{
-			this.LeftButton = new Button();
+			this.LeftButton = new Label();
 			this.ItemLabel = new Label();
-			this.RightButton = new Button();
-			this.PlusButton = new Button();
-			this.MinusButton = new Button();
+			this.RightButton = new Label();
+			this.PlusButton = new Label();
+			this.MinusButton = new Label();
 			this.SuspendLayout();
 			this.LeftButton.Location = new Point(0, 0);
+			this.LeftButton.BorderStyle = BorderStyle.FixedSingle;
 			this.LeftButton.Name = "LeftButton";
 			this.LeftButton.Size = new Size(16, 16);
+			this.LeftButton.TextAlign = ContentAlignment.MiddleCenter;
 			this.LeftButton.TabIndex = 0;
 			this.LeftButton.Text = "<";
 			this.LeftButton.Click += new EventHandler(this.LeftButton_Click);
@@ -55,20 +57,26 @@ namespace Lormebex.Common
 			this.ItemLabel.TabIndex = 1;
 			this.ItemLabel.TextAlign = ContentAlignment.MiddleCenter;
 			this.RightButton.Location = new Point(128, 0);
+			this.RightButton.BorderStyle = BorderStyle.FixedSingle;
 			this.RightButton.Name = "RightButton";
 			this.RightButton.Size = new Size(16, 16);
+			this.RightButton.TextAlign = ContentAlignment.MiddleCenter;
 			this.RightButton.TabIndex = 2;
 			this.RightButton.Text = ">";
 			this.RightButton.Click += new EventHandler(this.RightButton_Click);
 			this.PlusButton.Location = new Point(144, 0);
+			this.PlusButton.BorderStyle = BorderStyle.FixedSingle;
 			this.PlusButton.Name = "PlusButton";
 			this.PlusButton.Size = new Size(16, 16);
+			this.PlusButton.TextAlign = ContentAlignment.MiddleCenter;
 			this.PlusButton.TabIndex = 3;
 			this.PlusButton.Text = "+";
 			this.PlusButton.Click += new EventHandler(this.PlusButton_Click);
 			this.MinusButton.Location = new Point(160, 0);
+			this.MinusButton.BorderStyle = BorderStyle.FixedSingle;
 			this.MinusButton.Name = "MinusButton";
 			this.MinusButton.Size = new Size(16, 16);
+			this.MinusButton.TextAlign = ContentAlignment.MiddleCenter;
 			this.MinusButton.TabIndex = 4;
 			this.MinusButton.Text = "-";
 			this.MinusButton.Click += new EventHandler(this.MinusButton_Click);
@@ -165,7 +173,7 @@ namespace Lormebex.Common
 			MinusButton.Enabled = currentItem > 0;
 		}
 
-		private void LeftButton_Click(object sender, EventArgs e)
+		internal void LeftButton_Click(object sender, EventArgs e)
 		{
 			if(currentItem > 1)
 			{
@@ -183,7 +191,7 @@ namespace Lormebex.Common
 			}
 		}
 
-		private void PlusButton_Click(object sender, EventArgs e)
+		internal void PlusButton_Click(object sender, EventArgs e)
 		{
 			if(dataList != null && dataList.Count < upBorder)
 			{

@@ -161,6 +161,9 @@ namespace Lormebex.Printing
 		protected override void OnPrintPage(PrintPageEventArgs e)
 		{
 			base.OnPrintPage(e);
+			// Wydruk w Mono (nie podgląd) liczy jednostki strony w punktach, a nie w setnych cala
+			if(Type.GetType("Mono.Runtime") != null && !PrintController.IsPreview)
+				e.Graphics.ScaleTransform(0.72f, 0.72f);
 			if(strony == null)
 				strony = Rozloz(e.Graphics, e.MarginBounds);
 			foreach(Element slowo in (ArrayList)strony[strona])
