@@ -12,9 +12,9 @@ namespace Lormebex.Printing
 		public static readonly System.Drawing.Font DefaultBoldFont = new System.Drawing.Font("Microsoft Sans Serif", 9f, FontStyle.Bold);
 		public static readonly System.Drawing.Font DefaultUnderlineFont = new System.Drawing.Font("Microsoft Sans Serif", 9f, FontStyle.Underline);
 
-		private enum Rodzaj { Tekst, NowaLinia, Margines, BezMarginesu }
+		internal enum Rodzaj { Tekst, NowaLinia, Margines, BezMarginesu }
 
-		private class Element
+		internal class Element
 		{
 			public Rodzaj Rodzaj;
 			public string Tekst;
