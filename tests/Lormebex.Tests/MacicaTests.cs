@@ -119,6 +119,12 @@ namespace Lormebex.Tests
 			Assert.Equal(1, sel.MaxItems);
 			Assert.Equal("polip", s.zmianaKanal.Text);
 			Assert.DoesNotContain("druga", Pomoc.Raport(form));
+
+			c.Page2.PodwojnaRadio.Checked = true;
+			sel.PlusButton_Click(null, null);
+			c.Page2.PrawidlowaBudowaRadio.Checked = true;
+			Assert.Equal(1, sel.MaxItems);
+			Assert.Equal("polip", s.zmianaKanal.Text);
 		}
 
 		[Fact]

@@ -167,7 +167,7 @@ namespace Lormebex.Ciaza.Ciaza10
 		private void ObliczWiekCiazowy()
 		{
 			int dni = (this.Opis.DataBadania.Value.Date - this.OstatniaMiesiaczka.Value.Date).Days;
-			this.WiekCiazowy.Text = dni < 0 ? "" : (dni / 7) + "t " + (dni % 7) + "d";
+			this.WiekCiazowy.Text = dni < 0 ? "" : Lormebex.Printing.FunHelp.Tekst(dni);
 		}
 
 		private void Daty_ValueChanged(object sender, EventArgs e)
