@@ -108,7 +108,10 @@ namespace Lormebex.Tests
 			Assert.Contains("liczba jam owodni: 2, liczba kosmówek: 2.", raport);
 			Assert.Contains("Objaw lambda", raport);
 
+			p.PecherzykSelector.LeftButton_Click(null, null);
+			p.Komentarz.Text = "jedyny";
 			c.Page1.checkBoxCiazaMnoga.Checked = false;
+			Assert.Equal("jedyny", p.Komentarz.Text);
 			Assert.Equal(1, p.PecherzykSelector.MaxItems);
 			Assert.Equal(1, p.ZarodekSelector.MaxItems);
 			p.PecherzykSelector.PlusButton_Click(null, null);

@@ -106,7 +106,7 @@ namespace Lormebex.Common
 		public int CurrentItem
 		{
 			get { return currentItem; }
-			set { currentItem = value; Odswiez(); }
+			set { Zapisz(); Pokaz(value); }
 		}
 
 		public DataList DataList
