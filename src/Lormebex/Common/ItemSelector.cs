@@ -176,19 +176,13 @@ namespace Lormebex.Common
 		internal void LeftButton_Click(object sender, EventArgs e)
 		{
 			if(currentItem > 1)
-			{
-				Zapisz();
-				Pokaz(currentItem - 1);
-			}
+				CurrentItem = currentItem - 1;
 		}
 
 		public void RightButton_Click(object sender, EventArgs e)
 		{
 			if(currentItem < maxItems)
-			{
-				Zapisz();
-				Pokaz(currentItem + 1);
-			}
+				CurrentItem = currentItem + 1;
 		}
 
 		internal void PlusButton_Click(object sender, EventArgs e)

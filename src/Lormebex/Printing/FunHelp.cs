@@ -70,9 +70,10 @@ namespace Lormebex.Printing
 			foreach(Control c in panel.Controls)
 			{
 				CheckBox box = c as CheckBox;
-				if(box != null && box.Checked && Dni(box.Text) >= 0)
+				int dni = box != null && box.Checked ? Dni(box.Text) : -1;
+				if(dni >= 0)
 				{
-					suma.X += Dni(box.Text);
+					suma.X += dni;
 					suma.Y++;
 				}
 			}

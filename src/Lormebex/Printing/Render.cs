@@ -96,7 +96,6 @@ namespace Lormebex.Printing
 			string ostatni = " ";
 			foreach(Element e in elementy)
 			{
-				float spacja = g.MeasureString("a b", e.Czcionka, PointF.Empty, format).Width - g.MeasureString("ab", e.Czcionka, PointF.Empty, format).Width;
 				if(e.Rodzaj == Rodzaj.NowaLinia)
 				{
 					y += wysokosc > 0 ? wysokosc : DefaultFont.GetHeight(g);
@@ -106,7 +105,7 @@ namespace Lormebex.Printing
 				}
 				else if(e.Rodzaj == Rodzaj.Margines)
 				{
-					margines = x = ostatni.EndsWith(" ") ? x : x + spacja;
+					margines = x = ostatni.EndsWith(" ") ? x : x + Spacja(g, e.Czcionka);
 				}
 				else if(e.Rodzaj == Rodzaj.BezMarginesu)
 				{
@@ -115,6 +114,7 @@ namespace Lormebex.Printing
 				else
 				{
 					string[] slowa = e.Tekst.Split(' ');
+					float spacja = Spacja(g, e.Czcionka), h = e.Czcionka.GetHeight(g);
 					for(int i = 0; i < slowa.Length; i++)
 					{
 						if(i > 0)
@@ -124,11 +124,10 @@ namespace Lormebex.Printing
 						float szerokosc = g.MeasureString(slowa[i], e.Czcionka, PointF.Empty, format).Width;
 						if(x + szerokosc > obszar.Right && x > margines)
 						{
-							y += Math.Max(wysokosc, e.Czcionka.GetHeight(g));
+							y += Math.Max(wysokosc, h);
 							x = margines;
 							wysokosc = 0;
 						}
-						float h = e.Czcionka.GetHeight(g);
 						if(y + h > obszar.Bottom && biezaca.Count > 0)
 						{
 							biezaca = new ArrayList();
@@ -149,6 +148,11 @@ namespace Lormebex.Printing
 				}
 			}
 			return wynik;
+		}
+
+		private static float Spacja(Graphics g, System.Drawing.Font czcionka)
+		{
+			return g.MeasureString("a b", czcionka, PointF.Empty, StringFormat.GenericTypographic).Width - g.MeasureString("ab", czcionka, PointF.Empty, StringFormat.GenericTypographic).Width;
 		}
 
 		protected override void OnBeginPrint(PrintEventArgs e)
