@@ -94,6 +94,7 @@ namespace Lormebex.Printing
 			StringFormat format = StringFormat.GenericTypographic;
 			float x = obszar.Left, y = obszar.Top, margines = obszar.Left, wysokosc = 0;
 			string ostatni = " ";
+			Stack marginesy = new Stack();
 			foreach(Element e in elementy)
 			{
 				if(e.Rodzaj == Rodzaj.NowaLinia)
@@ -105,11 +106,15 @@ namespace Lormebex.Printing
 				}
 				else if(e.Rodzaj == Rodzaj.Margines)
 				{
+					marginesy.Push(margines);
 					margines = x = ostatni.EndsWith(" ") ? x : x + Spacja(g, e.Czcionka);
 				}
 				else if(e.Rodzaj == Rodzaj.BezMarginesu)
 				{
-					margines = obszar.Left;
+					bool pusta = x == margines;
+					margines = marginesy.Count > 0 ? (float)marginesy.Pop() : obszar.Left;
+					if(pusta)
+						x = margines;
 				}
 				else
 				{
