@@ -50,7 +50,7 @@ namespace Lormebex.Ciaza.Ciaza10
 			bool flag2 = date3 < p1.OstatniaMiesiaczka.Value.AddSeconds(-30.0) && p1.OstatniaMiesiaczka.Value.Year != date3.Year - 1;
 			if (flag2)
 			{
-				p1.OstatniaMiesiaczka.Value = new DateTime(date3.Year - 1, date2.Month, date2.Day);
+				p1.OstatniaMiesiaczka.Value = date2.AddYears(date3.Year - 1 - date2.Year);
 				p1.DataTransferu.Value = p1.OstatniaMiesiaczka.Value;
 			}
 			else
@@ -58,7 +58,7 @@ namespace Lormebex.Ciaza.Ciaza10
 				bool flag3 = date3.Year - 1 > p1.OstatniaMiesiaczka.Value.Year && p1.OstatniaMiesiaczka.Value.Year != date3.Year - 1;
 				if (flag3)
 				{
-					p1.OstatniaMiesiaczka.Value = new DateTime(date3.Year - 1, date2.Month, date2.Day);
+					p1.OstatniaMiesiaczka.Value = date2.AddYears(date3.Year - 1 - date2.Year);
 					p1.DataTransferu.Value = p1.OstatniaMiesiaczka.Value;
 				}
 			}

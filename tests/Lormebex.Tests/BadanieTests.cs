@@ -67,6 +67,11 @@ namespace Lormebex.Tests
 			form.module.SetProperty("om", new Hashtable());
 			Assert.Equal(new DateTime(2025, 12, 20), p.OstatniaMiesiaczka.Value.Date);
 			Assert.Equal(new DateTime(2025, 12, 20), p.DataTransferu.Value.Date);
+
+			p.Opis.DataBadania.Value = new DateTime(2028, 2, 10);
+			p.OstatniaMiesiaczka.Value = new DateTime(2028, 2, 29);
+			form.module.SetProperty("om", new Hashtable());
+			Assert.Equal(new DateTime(2027, 2, 28), p.OstatniaMiesiaczka.Value.Date);
 		}
 
 		[Fact]

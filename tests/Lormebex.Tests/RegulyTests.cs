@@ -77,6 +77,11 @@ namespace Lormebex.Tests
 			sel.MinusButton_Click(null, null);
 			Assert.Equal(0, sel.CurrentItem);
 			Assert.Equal(0, sel.MaxItems);
+
+			sel = new ItemSelector();
+			sel.MaxItems = 2;
+			sel.RightButton_Click(null, null);
+			Assert.Equal(1, sel.CurrentItem);
 		}
 
 		[Fact]

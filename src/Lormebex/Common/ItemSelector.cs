@@ -151,7 +151,7 @@ namespace Lormebex.Common
 		private void Pokaz(int item)
 		{
 			currentItem = item;
-			if(item > 0)
+			if(item > 0 && dataList != null)
 				dataList[item].SetData(ChildControl);
 			Odswiez();
 		}
