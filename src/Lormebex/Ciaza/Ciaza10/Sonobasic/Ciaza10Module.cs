@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Windows.Forms;
-using Lormebex;
-using Lormebex.Common;
 
 namespace Lormebex.Ciaza.Ciaza10
 {
@@ -12,53 +9,45 @@ namespace Lormebex.Ciaza.Ciaza10
 		public override void SetProperty(string propName, object val)
 		{
 			base.SetProperty(propName, val);
-			if (val is Hashtable && !(val is bool))
+			if (val is Hashtable)
 			{
-				Hashtable hashtable = (Hashtable)val;
-				int num = 1;
-				IEnumerator enumerator = hashtable.Keys.GetEnumerator();
-				while (enumerator.MoveNext())
+				Hashtable historia = (Hashtable)val;
+				int ostatniNr = 1;
+				foreach (int nrCiazy in historia.Keys)
 				{
-					int num2 = (int)enumerator.Current;
-					if (num2 > num)
+					if (nrCiazy > ostatniNr)
 					{
-						num = num2;
+						ostatniNr = nrCiazy;
 					}
 				}
-				bool flag = propName == "om";
-				if (flag)
+				if (propName == "om")
 				{
-					((Ciaza10Control)base.control).Page1.nrCiazy2DataMiesiaczki = hashtable;
+					((Ciaza10Control)control).Page1.nrCiazy2DataMiesiaczki = historia;
 				}
-				((Ciaza10Control)base.control).Page1.CiazaNumer.UpButton();
-				((Ciaza10Control)base.control).Page1.CiazaNumer.Value = Math.Max(((Ciaza10Control)base.control).Page1.CiazaNumer.Value - 1m, (decimal)num);
-				bool flag2 = hashtable.Count == 0;
-				if (flag2)
+				((Ciaza10Control)control).Page1.CiazaNumer.UpButton();
+				((Ciaza10Control)control).Page1.CiazaNumer.Value = Math.Max(((Ciaza10Control)control).Page1.CiazaNumer.Value - 1m, ostatniNr);
+				if (historia.Count == 0)
 				{
-					this.PodpowiedzRok(((Ciaza10Control)base.control).Page1);
+					this.PodpowiedzRok(((Ciaza10Control)control).Page1);
 				}
 			}
 		}
 
 		private void PodpowiedzRok(Page1 p1)
 		{
-			DateTime date = ((Lormebex.Common.Page1)p1).Opis.DataBadania.Value;
-			DateTime date2 = p1.OstatniaMiesiaczka.Value;
-			DateTime date3 = date;
-			date = new DateTime(2000, date.Month, date.Day);
-			date2 = new DateTime(2000, date2.Month, date2.Day);
-			bool flag2 = date3 < p1.OstatniaMiesiaczka.Value.AddSeconds(-30.0) && p1.OstatniaMiesiaczka.Value.Year != date3.Year - 1;
-			if (flag2)
+			DateTime dataBadania = p1.Opis.DataBadania.Value;
+			DateTime miesiaczka = p1.OstatniaMiesiaczka.Value;
+			miesiaczka = new DateTime(2000, miesiaczka.Month, miesiaczka.Day);
+			if (dataBadania < p1.OstatniaMiesiaczka.Value.AddSeconds(-30.0) && p1.OstatniaMiesiaczka.Value.Year != dataBadania.Year - 1)
 			{
-				p1.OstatniaMiesiaczka.Value = date2.AddYears(date3.Year - 1 - date2.Year);
+				p1.OstatniaMiesiaczka.Value = miesiaczka.AddYears(dataBadania.Year - 1 - miesiaczka.Year);
 				p1.DataTransferu.Value = p1.OstatniaMiesiaczka.Value;
 			}
 			else
 			{
-				bool flag3 = date3.Year - 1 > p1.OstatniaMiesiaczka.Value.Year && p1.OstatniaMiesiaczka.Value.Year != date3.Year - 1;
-				if (flag3)
+				if (dataBadania.Year - 1 > p1.OstatniaMiesiaczka.Value.Year && p1.OstatniaMiesiaczka.Value.Year != dataBadania.Year - 1)
 				{
-					p1.OstatniaMiesiaczka.Value = date2.AddYears(date3.Year - 1 - date2.Year);
+					p1.OstatniaMiesiaczka.Value = miesiaczka.AddYears(dataBadania.Year - 1 - miesiaczka.Year);
 					p1.DataTransferu.Value = p1.OstatniaMiesiaczka.Value;
 				}
 			}
@@ -68,7 +57,7 @@ namespace Lormebex.Ciaza.Ciaza10
 		{
 			this.Control = new Ciaza10Control();
 			this.Data = new Ciaza10DataModule();
-			base.Data.Initialize();
+			this.Data.Initialize();
 		}
 
 		public override void GetData()
@@ -110,10 +99,9 @@ namespace Lormebex.Ciaza.Ciaza10
 		{
 			try
 			{
-				bool flag = ((Control)this.control).Controls != null && 0 < ((Control)this.control).Controls.Count;
-				if (flag)
+				if (this.control.Controls != null && 0 < this.control.Controls.Count)
 				{
-					((Control)this.control).Controls[0].Dispose();
+					this.control.Controls[0].Dispose();
 				}
 				this.data = null;
 			}

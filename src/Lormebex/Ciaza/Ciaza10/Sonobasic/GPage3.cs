@@ -22,8 +22,7 @@ namespace Lormebex.Ciaza.Ciaza10
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -36,7 +35,7 @@ namespace Lormebex.Ciaza.Ciaza10
 			this.Szyjka = new Szyjka();
 			this.SzyjkaSelector = new ItemSelector();
 			this.SzyjkaGroup.SuspendLayout();
-			base.SuspendLayout();
+			this.SuspendLayout();
 			this.SzyjkaGroup.Controls.Add(this.Szyjka);
 			this.SzyjkaGroup.Controls.Add(this.SzyjkaSelector);
 			this.SzyjkaGroup.FlatStyle = FlatStyle.System;
@@ -69,11 +68,11 @@ namespace Lormebex.Ciaza.Ciaza10
 			this.SzyjkaSelector.Size = new Size(176, 16);
 			this.SzyjkaSelector.TabIndex = 0;
 			this.SzyjkaSelector.UpBorder = 1;
-			base.Controls.Add(this.SzyjkaGroup);
+			this.Controls.Add(this.SzyjkaGroup);
 			this.Name = "GPage3";
-			base.Size = new Size(576, 148);
+			this.Size = new Size(576, 148);
 			this.SzyjkaGroup.ResumeLayout(false);
-			base.ResumeLayout(false);
+			this.ResumeLayout(false);
 		}
 	}
 }

@@ -1,6 +1,4 @@
 using Lormebex.Printing;
-using Lormebex.Ciaza.Ciaza10;
-using Lormebex;
 using System.Windows.Forms;
 
 namespace Lormebex.Ciaza.Ciaza10
@@ -116,13 +114,13 @@ namespace Lormebex.Ciaza.Ciaza10
 			}
 			if (GetBool(UNACZ_OB_KEY))
 			{
-				int OPCJA_UNACZ_MIESNIAKA_VALUE = GetInt(UNACZ_KEY);
+				int unaczynienie = GetInt(UNACZ_KEY);
 				render.Write(", unaczynienie: ");
-				if (OPCJA_UNACZ_MIESNIAKA_VALUE == 1)
+				if (unaczynienie == 1)
 				{
 					render.Write("pojedyncze duże pnie naczyniowe");
 				}
-				if (OPCJA_UNACZ_MIESNIAKA_VALUE == 2)
+				if (unaczynienie == 2)
 				{
 					render.Write("liczne rozsiane naczynia");
 				}

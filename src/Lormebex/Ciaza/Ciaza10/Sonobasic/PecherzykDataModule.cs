@@ -31,20 +31,20 @@ namespace Lormebex.Ciaza.Ciaza10
 		public override void Initialize()
 		{
 			base.Initialize();
-			base[GA_GS_CHECK] = 1;
-			base[POLOZENIE_KEY] = 1;
-			base[POLOZENIE_KOMENTARZ_KEY] = "";
-			base[KSZTALT_KEY] = 1;
-			base[KSZTALT_KOMENTARZ_KEY] = "";
-			base[BPD_KEY] = 0.0;
-			base[ZARYS_KEY] = 1;
-			base[ZARYS_KOMENTARZ_KEY] = "";
-			base[KOMENTARZ_KEY] = "";
-			base[ZARODKI_KEY] = new DataList(typeof(ZarodekDataModule), 1, this);
-			base[ZARYS_OBECNY_KEY] = false;
-			base[POLOZENIE2_KEY] = 1;
-			base[POLOZENIE2_KOMENTARZ_KEY] = "";
-			base[POLOZENIE2_AFEKT_KEY] = "";
+			this[GA_GS_CHECK] = 1;
+			this[POLOZENIE_KEY] = 1;
+			this[POLOZENIE_KOMENTARZ_KEY] = "";
+			this[KSZTALT_KEY] = 1;
+			this[KSZTALT_KOMENTARZ_KEY] = "";
+			this[BPD_KEY] = 0.0;
+			this[ZARYS_KEY] = 1;
+			this[ZARYS_KOMENTARZ_KEY] = "";
+			this[KOMENTARZ_KEY] = "";
+			this[ZARODKI_KEY] = new DataList(typeof(ZarodekDataModule), 1, this);
+			this[ZARYS_OBECNY_KEY] = false;
+			this[POLOZENIE2_KEY] = 1;
+			this[POLOZENIE2_KOMENTARZ_KEY] = "";
+			this[POLOZENIE2_AFEKT_KEY] = "";
 		}
 
 		public override void GetData(Control control)
@@ -52,20 +52,20 @@ namespace Lormebex.Ciaza.Ciaza10
 			if (control is Page3)
 			{
 				Page3 page = (Page3)control;
-				base[POLOZENIE_KEY] = GetRadioData(page.PolozenieGroup);
-				base[POLOZENIE_KOMENTARZ_KEY] = page.KomentarzPolozenie.Text;
-				base[KSZTALT_KEY] = GetRadioData(page.KsztaltGroup);
-				base[KSZTALT_KOMENTARZ_KEY] = page.KomentarzKsztalt.Text;
-				base[BPD_KEY] = page.SrednicaPecherzyka.DoubleValue;
-				base[GA_GS_CHECK] = GetCheckBoxPanelData(page.GSPanel);
-				base[ZARYS_KEY] = GetRadioData(page.ZarysGroup);
-				base[ZARYS_KOMENTARZ_KEY] = page.NieprawidlowyZarys.Text;
-				base[KOMENTARZ_KEY] = page.Komentarz.Text;
+				this[POLOZENIE_KEY] = GetRadioData(page.PolozenieGroup);
+				this[POLOZENIE_KOMENTARZ_KEY] = page.KomentarzPolozenie.Text;
+				this[KSZTALT_KEY] = GetRadioData(page.KsztaltGroup);
+				this[KSZTALT_KOMENTARZ_KEY] = page.KomentarzKsztalt.Text;
+				this[BPD_KEY] = page.SrednicaPecherzyka.DoubleValue;
+				this[GA_GS_CHECK] = GetCheckBoxPanelData(page.GSPanel);
+				this[ZARYS_KEY] = GetRadioData(page.ZarysGroup);
+				this[ZARYS_KOMENTARZ_KEY] = page.NieprawidlowyZarys.Text;
+				this[KOMENTARZ_KEY] = page.Komentarz.Text;
 				GetChildData(ZARODKI_KEY, page.Zarodek, page.ZarodekSelector);
-				base[ZARYS_OBECNY_KEY] = page.ZarysCheckBox.Checked;
-				base[POLOZENIE2_KEY] = GetRadioData(page.polozenieGroup2);
-				base[POLOZENIE2_KOMENTARZ_KEY] = page.komPolozenie2.Text;
-				base[POLOZENIE2_AFEKT_KEY] = ((Control)(object)page.SrednicaAfektu).Text;
+				this[ZARYS_OBECNY_KEY] = page.ZarysCheckBox.Checked;
+				this[POLOZENIE2_KEY] = GetRadioData(page.polozenieGroup2);
+				this[POLOZENIE2_KOMENTARZ_KEY] = page.komPolozenie2.Text;
+				this[POLOZENIE2_AFEKT_KEY] = page.SrednicaAfektu.Text;
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace Lormebex.Ciaza.Ciaza10
 				page.KomentarzPolozenie.Text = GetString(POLOZENIE_KOMENTARZ_KEY);
 				SetRadioData(KSZTALT_KEY, page.KsztaltGroup);
 				page.KomentarzKsztalt.Text = GetString(KSZTALT_KOMENTARZ_KEY);
-				((Control)(object)page.SrednicaPecherzyka).Text = GetDouble(BPD_KEY).ToString(CultureInfo.InvariantCulture);
+				page.SrednicaPecherzyka.Text = GetDouble(BPD_KEY).ToString(CultureInfo.InvariantCulture);
 				SetCheckBoxDataPanel(GA_GS_CHECK, page.GSPanel);
 				SetRadioData(ZARYS_KEY, page.ZarysGroup);
 				page.NieprawidlowyZarys.Text = GetString(ZARYS_KOMENTARZ_KEY);
@@ -87,34 +87,34 @@ namespace Lormebex.Ciaza.Ciaza10
 				page.ZarysCheckBox.Checked = GetBool(ZARYS_OBECNY_KEY);
 				SetRadioData(POLOZENIE2_KEY, page.polozenieGroup2);
 				page.komPolozenie2.Text = GetString(POLOZENIE2_KOMENTARZ_KEY);
-				((Control)(object)page.SrednicaAfektu).Text = GetString(POLOZENIE2_AFEKT_KEY);
+				page.SrednicaAfektu.Text = GetString(POLOZENIE2_AFEKT_KEY);
 			}
 		}
 
 		public override Render FillRender(Render render)
 		{
 			render.Write("Pęcherzyk ciążowy: ");
-			int num = GetInt(POLOZENIE_KEY);
-			render.Write(Strings.GetString(num, Strings.Ciaza10.POLOZENIE));
-			string @string = GetString(POLOZENIE_KOMENTARZ_KEY);
-			if (!Empty(@string))
+			int opcja = GetInt(POLOZENIE_KEY);
+			render.Write(Strings.GetString(opcja, Strings.Ciaza10.POLOZENIE));
+			string komentarz = GetString(POLOZENIE_KOMENTARZ_KEY);
+			if (!Empty(komentarz))
 			{
-				render.Write(". " + @string);
+				render.Write(". " + komentarz);
 			}
 			render.NewLine();
-			if (num == 1)
+			if (opcja == 1)
 			{
 				render.Write("Kształt pęcherzyka: ");
-				num = GetInt(KSZTALT_KEY);
-				render.Write(Strings.GetString(num, Strings.Ciaza10.KSZTALT));
-				@string = GetString(KSZTALT_KOMENTARZ_KEY);
-				if (!Empty(@string))
+				opcja = GetInt(KSZTALT_KEY);
+				render.Write(Strings.GetString(opcja, Strings.Ciaza10.KSZTALT));
+				komentarz = GetString(KSZTALT_KOMENTARZ_KEY);
+				if (!Empty(komentarz))
 				{
-					render.Write(". " + @string);
+					render.Write(". " + komentarz);
 				}
 				render.NewLine();
-				num = GetInt(POLOZENIE2_KEY);
-				switch (num)
+				opcja = GetInt(POLOZENIE2_KEY);
+				switch (opcja)
 				{
 				case 1:
 					render.Write("Położenie prawidłowe.");
@@ -123,10 +123,10 @@ namespace Lormebex.Ciaza.Ciaza10
 				{
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("Podejrzenie o ciąże pozamaciczną");
-					string string3 = GetString(POLOZENIE2_AFEKT_KEY);
-					if (!Empty(string3))
+					string afekt = GetString(POLOZENIE2_AFEKT_KEY);
+					if (!Empty(afekt))
 					{
-						render.Write(", średnica afektu: " + string3 + " mm.");
+						render.Write(", średnica afektu: " + afekt + " mm.");
 					}
 					else
 					{
@@ -136,50 +136,49 @@ namespace Lormebex.Ciaza.Ciaza10
 				}
 				}
 				render.Font(Render.DefaultFont);
-				string @string2 = GetString(POLOZENIE2_KOMENTARZ_KEY);
-				if (!Empty(@string2))
+				string komentarzPolozenia = GetString(POLOZENIE2_KOMENTARZ_KEY);
+				if (!Empty(komentarzPolozenia))
 				{
-					render.Write(@string2);
+					render.Write(komentarzPolozenia);
 				}
 				render.NewLine();
-				DataList dataList;
 				if (GetDouble(BPD_KEY) > 0.0)
 				{
-					string value = GetDouble(BPD_KEY).ToString(CultureInfo.InvariantCulture) + "\u00A0mm";
-					render.Write("Wiek ciążowy na podstawie średnicy pęcherzyka (" + value + "): ");
-					string text = "";
-					num = GetInt(GA_GS_CHECK);
-					Hashtable hashtable = new Hashtable();
-					if (num != 0)
+					string srednica = GetDouble(BPD_KEY).ToString(CultureInfo.InvariantCulture) + "\u00A0mm";
+					render.Write("Wiek ciążowy na podstawie średnicy pęcherzyka (" + srednica + "): ");
+					string wynikTekst = "";
+					opcja = GetInt(GA_GS_CHECK);
+					Hashtable tabele = new Hashtable();
+					if (opcja != 0)
 					{
-						ArrayList arrayList = FunHelp.ObliczGS(GetDouble(BPD_KEY));
-						for (int num2 = arrayList.Count - 1; num2 >= 0; num2--)
+						ArrayList wyniki = FunHelp.ObliczGS(GetDouble(BPD_KEY));
+						for (int j = wyniki.Count - 1; j >= 0; j--)
 						{
-							if ((num | Convert.ToInt32(Math.Pow(2.0, num2))) == num)
+							if ((opcja | Convert.ToInt32(Math.Pow(2.0, j))) == opcja)
 							{
-								text = text + ((arrayList[num2] != null) ? arrayList[num2].ToString() : null) + ", ";
-								string text2 = arrayList[num2].ToString();
-								int num3 = text2.LastIndexOf("(");
-								string value2 = text2.Substring(num3 + 1);
-								value2 = value2.Substring(0, value2.Length - 1);
-								text2 = text2.Substring(0, num3 - 1);
-								hashtable.Add(value2, text2);
+								wynikTekst += wyniki[j] + ", ";
+								string wpis = wyniki[j].ToString();
+								int nawias = wpis.LastIndexOf("(");
+								string tabela = wpis.Substring(nawias + 1);
+								tabela = tabela.Substring(0, tabela.Length - 1);
+								wpis = wpis.Substring(0, nawias - 1);
+								tabele.Add(tabela, wpis);
 							}
 						}
-						if (!text.Equals(""))
+						if (!wynikTekst.Equals(""))
 						{
-							text = text.Substring(0, text.Length - 2);
+							wynikTekst = wynikTekst.Substring(0, wynikTekst.Length - 2);
 						}
 					}
-					string text3 = FunHelp.zakresTabelBio2String(hashtable);
-					render.Write(text3);
+					string gaTekst = FunHelp.zakresTabelBio2String(tabele);
+					render.Write(gaTekst);
 					render.NewLine();
 				}
 				if (GetBool(ZARYS_OBECNY_KEY))
 				{
 					render.Write("Zarys ściany pęcherzyka: ");
-					num = GetInt(ZARYS_KEY);
-					if (num == 1)
+					opcja = GetInt(ZARYS_KEY);
+					if (opcja == 1)
 					{
 						render.Write("prawidłowy");
 					}
@@ -196,11 +195,11 @@ namespace Lormebex.Ciaza.Ciaza10
 					}
 					render.NewLine();
 				}
-				dataList = GetDataList(ZARODKI_KEY);
-				for (int i = 1; i <= dataList.Count; i++)
+				DataList zarodki = GetDataList(ZARODKI_KEY);
+				for (int i = 1; i <= zarodki.Count; i++)
 				{
 					render.Write("Zarodek");
-					if (dataList.Count > 1)
+					if (zarodki.Count > 1)
 					{
 						render.Write(" " + i + ".");
 					}
@@ -209,14 +208,14 @@ namespace Lormebex.Ciaza.Ciaza10
 						render.Write(": ");
 					}
 					render.SetMargin();
-					render = dataList[i].FillRender(render);
+					render = zarodki[i].FillRender(render);
 					render.ResetMargin();
 				}
 			}
-			@string = GetString(KOMENTARZ_KEY);
-			if (!Empty(@string))
+			komentarz = GetString(KOMENTARZ_KEY);
+			if (!Empty(komentarz))
 			{
-				render.Write(@string);
+				render.Write(komentarz);
 				render.NewLine();
 			}
 			return render;

@@ -21,13 +21,13 @@ namespace Lormebex.Ciaza.Ciaza10
 		public override void Initialize()
 		{
 			base.Initialize();
-			base[ZMIANA_SZYJKI_OB_KEY] = false;
-			base[WYMIARY_OB_KEY] = false;
-			base[WYM_X_KEY] = 0.0;
-			base[WYM_Y_KEY] = 0.0;
-			base[KANAL_KEY] = false;
-			base[KANALWIEL_KEY] = "0";
-			base[ZMIANYKOMMENT_KEY] = "";
+			this[ZMIANA_SZYJKI_OB_KEY] = false;
+			this[WYMIARY_OB_KEY] = false;
+			this[WYM_X_KEY] = 0.0;
+			this[WYM_Y_KEY] = 0.0;
+			this[KANAL_KEY] = false;
+			this[KANALWIEL_KEY] = "0";
+			this[ZMIANYKOMMENT_KEY] = "";
 		}
 
 		public override void GetData(Control control)
@@ -35,13 +35,13 @@ namespace Lormebex.Ciaza.Ciaza10
 			if (control is Szyjka)
 			{
 				Szyjka szyjka = (Szyjka)control;
-				base[ZMIANA_SZYJKI_OB_KEY] = szyjka.ZmianaCheck.Checked;
-				base[WYMIARY_OB_KEY] = szyjka.WymiaryCheck.Checked;
-				base[WYM_X_KEY] = szyjka.WymX.DoubleValue;
-				base[WYM_Y_KEY] = szyjka.WymY.DoubleValue;
-				base[KANAL_KEY] = szyjka.kanalWewnCheck.Checked;
-				base[KANALWIEL_KEY] = ((Control)(object)szyjka.wielkoscKanalWewn).Text;
-				base[ZMIANYKOMMENT_KEY] = szyjka.zmianaKanal.Text;
+				this[ZMIANA_SZYJKI_OB_KEY] = szyjka.ZmianaCheck.Checked;
+				this[WYMIARY_OB_KEY] = szyjka.WymiaryCheck.Checked;
+				this[WYM_X_KEY] = szyjka.WymX.DoubleValue;
+				this[WYM_Y_KEY] = szyjka.WymY.DoubleValue;
+				this[KANAL_KEY] = szyjka.kanalWewnCheck.Checked;
+				this[KANALWIEL_KEY] = szyjka.wielkoscKanalWewn.Text;
+				this[ZMIANYKOMMENT_KEY] = szyjka.zmianaKanal.Text;
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace Lormebex.Ciaza.Ciaza10
 				SetNumeric(WYM_X_KEY, szyjka.WymX);
 				SetNumeric(WYM_Y_KEY, szyjka.WymY);
 				szyjka.kanalWewnCheck.Checked = GetBool(KANAL_KEY);
-				((Control)(object)szyjka.wielkoscKanalWewn).Text = GetString(KANALWIEL_KEY);
+				szyjka.wielkoscKanalWewn.Text = GetString(KANALWIEL_KEY);
 				szyjka.zmianaKanal.Text = GetString(ZMIANYKOMMENT_KEY);
 			}
 		}
