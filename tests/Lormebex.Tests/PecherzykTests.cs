@@ -100,7 +100,7 @@ namespace Lormebex.Tests
 			p.ZarodekSelector.RightButton_Click(null, null);
 			Assert.Equal("7", p.Zarodek.CRL.Text);
 			p.JamyOwodni.Value = 2;
-			p.Ksomowki.Value = 2;
+			p.Kosmowki.Value = 2;
 
 			string raport = Pomoc.Raport(form);
 			Assert.Contains("Ocena pęcherzyków ciążowych i ech płodu", raport);

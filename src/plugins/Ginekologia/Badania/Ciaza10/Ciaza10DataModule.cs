@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using System.Drawing;
-using Lormebex.Ciaza;
 using Lormebex.Printing;
 
 namespace Lormebex.Ciaza.Ciaza10 {
@@ -146,7 +144,7 @@ namespace Lormebex.Ciaza.Ciaza10 {
 				Page3 page = (Page3)control;
 				GetChildData(PECHERZYKI_KEY, page, page.PecherzykSelector);
 				this[LICZBA_JAM_OWODNI_KEY] = (int)page.JamyOwodni.Value;
-				this[LICZBA_KOSMOWEK_KEY] = (int)page.Ksomowki.Value;
+				this[LICZBA_KOSMOWEK_KEY] = (int)page.Kosmowki.Value;
 				this[CIAZA_MNOGA] = page.CiazaMnoga;
 				this[LAMBDA_KEY] = GetRadioData(page.LambdaPanel);
 			}
@@ -201,7 +199,7 @@ namespace Lormebex.Ciaza.Ciaza10 {
 				Page3 page = (Page3)control;
 				SetChildData(PECHERZYKI_KEY, page, page.PecherzykSelector);
 				page.JamyOwodni.Value = GetInt(LICZBA_JAM_OWODNI_KEY);
-				page.Ksomowki.Value = GetInt(LICZBA_KOSMOWEK_KEY);
+				page.Kosmowki.Value = GetInt(LICZBA_KOSMOWEK_KEY);
 				SetRadioData(LAMBDA_KEY, page.LambdaPanel);
 
 			}
@@ -272,7 +270,7 @@ namespace Lormebex.Ciaza.Ciaza10 {
 				render.Font(Render.DefaultFont);
 				render.NewLine();
 				
-				if(GetBool((MIESNIAK_NAJWIEKSZY_KEY))) {
+				if(GetBool(MIESNIAK_NAJWIEKSZY_KEY)) {
 					render.Write(" największy ");
 					if(GetInt(MIESNIAK_WYMIAR_KEY) == 1) {
 						render.Write("średnica ");
@@ -289,9 +287,9 @@ namespace Lormebex.Ciaza.Ciaza10 {
 						render.Write("\u00A0mm");
 					}
 				}
-				string loklizacja = GetString(MIESNIAK_LOKALIZACJA_KEY);
-				if(!Empty(loklizacja)) {
-					render.Write(" lokalizacja " + loklizacja);
+				string lokalizacja = GetString(MIESNIAK_LOKALIZACJA_KEY);
+				if(!Empty(lokalizacja)) {
+					render.Write(" lokalizacja " + lokalizacja);
 				}
 				render.NewLine();
 			}

@@ -44,7 +44,7 @@ namespace Lormebex.Ciaza.Ciaza10
 		private Label label6;
 		public NumericUpDown JamyOwodni;
 		private Label label7;
-		public NumericUpDown Ksomowki;
+		public NumericUpDown Kosmowki;
 		public Panel LambdaPanel;
 		private RadioButton radioButton10;
 		private RadioButton radioButton11;
@@ -79,7 +79,7 @@ namespace Lormebex.Ciaza.Ciaza10
 				PecherzykSelector.UpBorder = value ? 10 : 1;
 				ZarodekSelector.UpBorder = value ? 10 : 1;
 				JamyOwodni.Enabled = value;
-				Ksomowki.Enabled = value;
+				Kosmowki.Enabled = value;
 				LambdaPanel.Enabled = value;
 			}
 		}
@@ -123,7 +123,7 @@ namespace Lormebex.Ciaza.Ciaza10
 			this.label6 = new Label();
 			this.JamyOwodni = new NumericUpDown();
 			this.label7 = new Label();
-			this.Ksomowki = new NumericUpDown();
+			this.Kosmowki = new NumericUpDown();
 			this.LambdaPanel = new Panel();
 			this.radioButton10 = new RadioButton();
 			this.radioButton11 = new RadioButton();
@@ -136,7 +136,7 @@ namespace Lormebex.Ciaza.Ciaza10
 			this.polozenieGroup2.SuspendLayout();
 			this.ZarodekGroup.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.JamyOwodni)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.Ksomowki)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.Kosmowki)).BeginInit();
 			this.LambdaPanel.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -490,16 +490,16 @@ namespace Lormebex.Ciaza.Ciaza10
 			this.label7.TabIndex = 4;
 			this.label7.Text = "liczba kosmówek";
 			// 
-			// Ksomowki
+			// Kosmowki
 			// 
-			this.Ksomowki.Enabled = false;
-			this.Ksomowki.Location = new Point(276, 564);
-			this.Ksomowki.Maximum = 10;
-			this.Ksomowki.Minimum = 1;
-			this.Ksomowki.Name = "Ksomowki";
-			this.Ksomowki.Size = new Size(40, 20);
-			this.Ksomowki.TabIndex = 5;
-			this.Ksomowki.Value = 1;
+			this.Kosmowki.Enabled = false;
+			this.Kosmowki.Location = new Point(276, 564);
+			this.Kosmowki.Maximum = 10;
+			this.Kosmowki.Minimum = 1;
+			this.Kosmowki.Name = "Kosmowki";
+			this.Kosmowki.Size = new Size(40, 20);
+			this.Kosmowki.TabIndex = 5;
+			this.Kosmowki.Value = 1;
 			// 
 			// LambdaPanel
 			// 
@@ -544,7 +544,7 @@ namespace Lormebex.Ciaza.Ciaza10
 			this.Controls.Add(this.label6);
 			this.Controls.Add(this.JamyOwodni);
 			this.Controls.Add(this.label7);
-			this.Controls.Add(this.Ksomowki);
+			this.Controls.Add(this.Kosmowki);
 			this.Controls.Add(this.LambdaPanel);
 			this.Name = "Page3";
 			this.Size = new Size(640, 616);
@@ -561,7 +561,7 @@ namespace Lormebex.Ciaza.Ciaza10
 			this.polozenieGroup2.PerformLayout();
 			this.ZarodekGroup.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.JamyOwodni)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.Ksomowki)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.Kosmowki)).EndInit();
 			this.LambdaPanel.ResumeLayout(false);
 			this.ResumeLayout(false);
 			this.PerformLayout();
