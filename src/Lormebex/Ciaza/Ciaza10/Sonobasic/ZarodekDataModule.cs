@@ -105,8 +105,8 @@ namespace Lormebex.Ciaza.Ciaza10
 
                 render.Write(this.GetDouble(CRL_WARTOSC_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture) + "\u00A0mm");
 
-                string result_tekst = "", kogLok = "";
-                Hashtable kl = new Hashtable();
+                string result_tekst = "", tabela = "";
+                Hashtable tabele = new Hashtable();
 
                 i = GetInt(GA_CRL_CHECK);
 
@@ -124,13 +124,13 @@ namespace Lormebex.Ciaza.Ciaza10
 
                             
                             int nawias = str.LastIndexOf("(");
-                            kogLok = str.Substring(nawias + 1);
+                            tabela = str.Substring(nawias + 1);
 
-                            kogLok = kogLok.Substring(0, kogLok.Length - 1);
+                            tabela = tabela.Substring(0, tabela.Length - 1);
 
                                 str = str.Substring(0, nawias - 1);
 
-                                kl.Add(kogLok, str);                                
+                                tabele.Add(tabela, str);                                
 
                         }
                     }
@@ -142,11 +142,11 @@ namespace Lormebex.Ciaza.Ciaza10
 
                 }
 
-                if (kl.Count > 0)
+                if (tabele.Count > 0)
                 {
                     render.Write(": ");
                 }
-                string gaTekst = FunHelp.zakresTabelBio2String(kl);
+                string gaTekst = FunHelp.zakresTabelBio2String(tabele);
                 render.Write(gaTekst);
 
 
